@@ -26,6 +26,7 @@ public class PMWKTagsBinding : MonoBehaviour
 #endif
 
 		public static void LoadWebView(string url){
+				_PMLoadWebView (url);
 		}
 
 		public static void LoadTag(string url, string type)
